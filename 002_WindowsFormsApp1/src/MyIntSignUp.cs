@@ -1,0 +1,212 @@
+using OpenQA.Selenium.Support.UI;
+using System;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
+using OpenQA.Selenium.Interactions;
+using OpenQA.Selenium.Support;
+using SeleniumExtras.WaitHelpers;
+
+
+namespace WindowsFormsApp1
+{
+    public partial class MyIntSignUp : Form
+    {
+        public MyIntSignUp()
+        {
+            InitializeComponent();
+            btnAgreeQuametecEULA.Enabled = false;
+            pictureBox1.Visible = false;
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            string path = AppDomain.CurrentDomain.BaseDirectory;
+            string path1 = Path.Combine(path, @"MyIntEULA.txt");
+            StreamReader fileText = new StreamReader(path1);
+            string text = fileText.ReadToEnd();
+            fileText.Close();
+            this.Text = "Message";
+            MessageBox.Show(text);
+        }
+
+        private void rdo_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdoEULA.Checked)
+            {
+                btnAgreeQuametecEULA.Enabled = true;
+            }
+            else
+            {
+                btnAgreeQuametecEULA.Enabled = false;
+            }
+        }
+
+        public bool errorHere = false;
+        public bool errorHereSignUp = false;
+
+        private void btnAgreeQuametecEULA_Click(object sender, EventArgs e)
+        {
+            DialogResult dialogResult = MessageBox.Show("This will open a browser and register you with Quametec. Please DO NOT close the browser. ");
+           
+            AutomateBrowser();
+        }
+
+        private async void AutomateBrowser()
+        {
+            pictureBox1.Visible = true;
+            btnAgreeQuametecEULA.Enabled = false;
+            button1.Enabled = false;
+            txtEULAQuametec.Enabled = false;
+            rdoEULA.Enabled = false;
+            await Task.Run(() => AutomateRegistration());
+            pictureBox1.Visible = false;
+            OpenDonePage();
+        }
+
+        private void AutomateRegistration()
+        {
+            var wait = TimeSpan.FromMilliseconds(30 * 1000 * 60 * 27);
+
+            if (MainRegistration.rdoQuametecCustomer == true)
+            {
+                try
+                {
+                    ChromeDriverService driverService = ChromeDriverService.CreateDefaultService();
+                    driverService.HideCommandPromptWindow = true;
+                    IWebDriver driver = new ChromeDriver(driverService, new ChromeOptions());
+                    driver.Navigate().GoToUrl("https://store.sikkasoft.com/CapitalAccounts");
+
+                    IJavaScriptExecutor jse = (IJavaScriptExecutor)driver;
+
+
+                    /////PAGE ONE
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("btnBuy"))).Click();
+                    ////////PAGE 2
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("btnOrderNext")));
+                    driver.FindElement(By.Id("btnOrderNext")).Click();
+
+
+                    /////PAGE 3
+                    IWebElement radioButton = driver.FindElement(By.Id("rdoLogin"));
+                    jse.ExecuteScript("arguments[0].checked = true;", radioButton);                    
+
+                    IWebElement radioButtonLogIn = driver.FindElement(By.XPath("//*[@id='rdoLogin']"));
+                    jse.ExecuteScript("arguments[0].click();", radioButtonLogIn);
+
+                    IWebElement checkbox = driver.FindElement(By.Id("termsofservice"));
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("termsofservice")));
+
+
+                    jse.ExecuteScript("arguments[0].scrollBy(0,11000); ", checkbox);
+
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("btnTOSagree"))).Click();
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("txtLoginUserName"))).SendKeys(MainRegistration.userQuametecUserName.ToString());
+                    driver.FindElement(By.Id("txtLoginPassword")).SendKeys(MainRegistration.userQuametecPassword.ToString());
+                    IWebElement Canvas = driver.FindElement(By.ClassName("jSignature"));
+                    Size ce = Canvas.Size;
+                    Actions actions = new Actions(driver);
+                    actions.MoveToElement(Canvas, 10, 10).ClickAndHold().MoveByOffset(ce.Width / 3, ce.Height / 3).Release().Perform();
+                    driver.FindElement(By.Id("btnLoginNext")).Click();
+                    Thread.Sleep(1000);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("")));
+                    MessageBox.Show("Incorrect Username or Password. Retry again! ");
+                    string currentUrl = driver.Url;
+
+                    errorHere = true;
+                }
+                catch (Exception e1)
+                {
+                }
+            }
+            else
+            {
+                try
+                {
+                    ChromeDriverService driverService = ChromeDriverService.CreateDefaultService();
+                    driverService.HideCommandPromptWindow = true;
+                    IWebDriver driver = new ChromeDriver(driverService, new ChromeOptions());
+                    IJavaScriptExecutor jse = (IJavaScriptExecutor)driver;
+                    driver.Navigate().GoToUrl("https://store.sikkasoft.com/CapitalAccounts");                    
+
+
+                    /////PAGE ONE
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("btnBuy"))).Click();
+                    ////////PAGE 2
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("btnOrderNext")));
+                    driver.FindElement(By.Id("btnOrderNext")).Click();
+                    /////PAGE 3
+
+                    IWebElement radioButtonLogIn = driver.FindElement(By.XPath("//*[@id = 'rdoSignUp']"));
+                    jse.ExecuteScript("arguments[0].click();", radioButtonLogIn);
+
+                    IWebElement checkbox = driver.FindElement(By.Id("termsofservice"));
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("termsofservice")));
+                    jse.ExecuteScript("arguments[0].scrollBy(0,11000); ", checkbox);
+
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("btnTOSagree"))).Click();
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("txtPracticeZip"))).SendKeys(MainRegistration.pracPostalCode.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticePhone"))).SendKeys(MainNotQuametecCustomer.pracOfficePhone.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeName"))).SendKeys(MainRegistration.pracOfficeName.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeAddress"))).SendKeys(MainRegistration.pracAddress.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeCity"))).SendKeys(MainRegistration.pracCity.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeState"))).SendKeys(MainRegistration.pracState.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtContactName"))).SendKeys(MainRegistration.pracContactName.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtSignUpEmailId"))).SendKeys(MainRegistration.pracOfficeEmail.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtFirstName"))).SendKeys(MainNotQuametecCustomer.userFirstName.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtLastName"))).SendKeys(MainNotQuametecCustomer.userLastName.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtUserName"))).SendKeys(MainRegistration.pracOfficeEmail.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPassword"))).SendKeys(MainRegistration.userMainPassword.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtConfirmPassword"))).SendKeys(MainRegistration.userMainPasswordConfirmation.ToString());
+
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("ddlProfession"))).SendKeys(MainNotQuametecCustomer.practiceSpeciality.ToString());
+                    IWebElement Canvas = driver.FindElement(By.ClassName("jSignature"));
+                    Size Ce = Canvas.Size;
+                    Actions actions = new Actions(driver);
+                    actions.MoveToElement(Canvas, 10, 10).ClickAndHold().MoveByOffset(Ce.Width / 3, Ce.Height / 3).Release().Perform();
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("btnSignUpNext"))).Click();
+                    Thread.Sleep(1000);
+            }
+                catch (Exception e2)
+                {
+                }
+            }
+        }
+
+        private void WrongCredentials()
+        {
+            MainRegistration mainRegistration = new MainRegistration();
+            this.Hide();
+            mainRegistration.ShowDialog();
+            Close();
+        }
+        
+        private void UnableToSignUp()
+        {
+            MainNotQuametecCustomer mainNotQuametecCustomer = new MainNotQuametecCustomer();
+            this.Hide();
+            mainNotQuametecCustomer.ShowDialog();
+            Close();
+        }
+        
+        private void OpenDonePage()
+        {
+            SetupPracticeMobilizer setupPracticeMobilizer = new SetupPracticeMobilizer();
+            this.Hide();
+            setupPracticeMobilizer.ShowDialog();
+            Close();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            MainRegistration mainRegistration = new MainRegistration();
+            this.Hide();
+            mainRegistration.ShowDialog();
+            Close();
+        }      
+    }
+}
