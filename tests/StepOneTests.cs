@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class StepOneTests
+    public class StepOneTests : FormTests
     {
         private static MainRegistration Open()
         {

@@ -31,7 +31,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Once a form of type T is shown, hands it to act. Past the deadline every open form is
+        /// Once a new form of type T is shown, hands it to act. Past the deadline every open form is
         /// closed instead, so that a step that never comes fails the test rather than hanging it.
         /// Dispose the result once the action that should open the form has returned.
         /// </summary>
@@ -55,10 +55,11 @@ namespace Tests
         private static IDisposable When<T>(Func<T, bool> match, Action<T> act, int seconds) where T : Form
         {
             DateTime deadline = DateTime.Now.AddSeconds(seconds);
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && match(f));
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f) && match(f));
                 if (form == null && DateTime.Now < deadline)
                     return;
                 timer.Dispose();
@@ -70,6 +71,18 @@ namespace Tests
             };
             timer.Start();
             return timer;
+        }
+    }
+
+    /// <summary>
+    /// Closes whatever a test left open, so that a failed test does not stand in the next one's way.
+    /// </summary>
+    public abstract class FormTests : IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                open.Dispose();
         }
     }
 }

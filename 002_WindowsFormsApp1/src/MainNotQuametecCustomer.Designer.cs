@@ -259,6 +259,7 @@ namespace WindowsFormsApp1
             this.button2.TabIndex = 0;
             this.button2.Text = "Back";
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // errorProvider1
             // 

@@ -368,6 +368,14 @@ namespace WindowsFormsApp1
             }
         }
 
+        private void button2_Click(object sender, EventArgs e)
+        {
+            MainRegistration mainRegistration = new MainRegistration();
+            this.Hide();
+            mainRegistration.ShowDialog();
+            Close();
+        }
+
         private void Form_NullCheck()
         {
             // Each TextChanged handler enables Next whenever its own field is non-empty, whatever
