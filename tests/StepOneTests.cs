@@ -6,14 +6,14 @@ namespace Tests
 {
     public class StepOneTests : FormTests
     {
-        private static MainRegistration Open()
+        internal static MainRegistration Open()
         {
             MainRegistration step = new MainRegistration();
             step.Show();
             return step;
         }
 
-        private static void FillNewPractice(MainRegistration step)
+        internal static void FillNewPractice(MainRegistration step)
         {
             Ui.Get<ComboBox>(step, "cmbPracticeSpeciality").SelectedItem = "Dental";
             Ui.Get<TextBox>(step, "txtPracOfficeName").Text = "Smile Dental";

@@ -48,7 +48,8 @@ namespace Tests
             return When<Form>(form => form.GetType().Name == "MessageBoxForm", box =>
             {
                 read(Field<string>(box, "msgbox_text"));
-                Field<Button[]>(box, "buttons").First(button => button != null).PerformClick();
+                // A message box shown from a worker thread is pressed on its own thread.
+                box.Invoke((Action)Field<Button[]>(box, "buttons").First(button => button != null).PerformClick);
             }, seconds);
         }
 

@@ -1,5 +1,6 @@
 using OpenQA.Selenium.Support.UI;
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Threading;
@@ -65,7 +66,12 @@ namespace WindowsFormsApp1
             rdoEULA.Enabled = false;
             await Task.Run(() => AutomateRegistration());
             pictureBox1.Visible = false;
-            OpenDonePage();
+            if (errorHere)
+                WrongCredentials();
+            else if (errorHereSignUp)
+                UnableToSignUp();
+            else
+                OpenDonePage();
         }
 
         private void AutomateRegistration()
@@ -79,7 +85,7 @@ namespace WindowsFormsApp1
                     ChromeDriverService driverService = ChromeDriverService.CreateDefaultService();
                     driverService.HideCommandPromptWindow = true;
                     IWebDriver driver = new ChromeDriver(driverService, new ChromeOptions());
-                    driver.Navigate().GoToUrl("https://store.sikkasoft.com/CapitalAccounts");
+                    driver.Navigate().GoToUrl(ConfigurationManager.AppSettings["StoreUrl"]);
 
                     IJavaScriptExecutor jse = (IJavaScriptExecutor)driver;
 
@@ -113,7 +119,9 @@ namespace WindowsFormsApp1
                     actions.MoveToElement(Canvas, 10, 10).ClickAndHold().MoveByOffset(ce.Width / 3, ce.Height / 3).Release().Perform();
                     driver.FindElement(By.Id("btnLoginNext")).Click();
                     Thread.Sleep(1000);
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("")));
+                    // A good login shows no error, so this short wait times out and the catch below
+                    // leaves errorHere unset.
+                    new WebDriverWait(driver, TimeSpan.FromSeconds(5)).Until(ExpectedConditions.ElementToBeClickable(By.Id("lblLoginError")));
                     MessageBox.Show("Incorrect Username or Password. Retry again! ");
                     string currentUrl = driver.Url;
 
@@ -131,7 +139,7 @@ namespace WindowsFormsApp1
                     driverService.HideCommandPromptWindow = true;
                     IWebDriver driver = new ChromeDriver(driverService, new ChromeOptions());
                     IJavaScriptExecutor jse = (IJavaScriptExecutor)driver;
-                    driver.Navigate().GoToUrl("https://store.sikkasoft.com/CapitalAccounts");                    
+                    driver.Navigate().GoToUrl(ConfigurationManager.AppSettings["StoreUrl"]);                    
 
 
                     /////PAGE ONE
@@ -173,6 +181,7 @@ namespace WindowsFormsApp1
             }
                 catch (Exception e2)
                 {
+                    errorHereSignUp = true;
                 }
             }
         }
