@@ -152,5 +152,23 @@ namespace Tests
             Assert.True(backToStepOne);
             Assert.Equal(false, store.Records().Last()["accepted"]);
         }
+
+        [Fact]
+        public void ASignUpThatFailsGoesBackToStepTwoA()
+        {
+            // Step 1 never published a postal code, so the sign-up stops before it submits.
+            MainRegistration.rdoQuametecCustomer = false;
+            MainRegistration.pracPostalCode = null;
+            MyIntSignUp signUp = new MyIntSignUp();
+            signUp.Show();
+            bool backToStepTwoA = false;
+            Submit<MainNotQuametecCustomer>(signUp, step => { backToStepTwoA = true; step.Close(); });
+            for (int i = 0; i < 1800 && !backToStepTwoA; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
+            Assert.True(backToStepTwoA);
+        }
     }
 }
