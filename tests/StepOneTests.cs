@@ -48,11 +48,7 @@ namespace Tests
         {
             MainRegistration step = Open();
             FillNewPractice(step);
-            bool opened = false;
-            using (Ui.When<MainNotQuametecCustomer>(next => { opened = true; next.Close(); }))
-                Ui.Click(step, "btnMainRegistrationNext");
-
-            Assert.True(opened);
+            Assert.True(Ui.ClickOpens<MainNotQuametecCustomer>(step, "btnMainRegistrationNext"));
             Assert.False(MainRegistration.rdoQuametecCustomer);
             Assert.Equal("Dental", MainRegistration.practiceSpeciality);
             Assert.Equal("Smile Dental", MainRegistration.pracOfficeName);
@@ -71,11 +67,7 @@ namespace Tests
             Assert.Equal("Required!", Ui.Field<ErrorProvider>(step, "errorProvider1").GetError(Ui.Get<TextBox>(step, "txtQuametecPassword")));
 
             Ui.Get<TextBox>(step, "txtQuametecPassword").Text = "Secret1!";
-            bool opened = false;
-            using (Ui.When<MyIntSignUp>(next => { opened = true; next.Close(); }))
-                Ui.Click(step, "btnMainRegistrationNext");
-
-            Assert.True(opened);
+            Assert.True(Ui.ClickOpens<MyIntSignUp>(step, "btnMainRegistrationNext"));
             Assert.True(MainRegistration.rdoQuametecCustomer);
             Assert.Equal("office@smile.test", MainRegistration.userQuametecUserName);
             Assert.Equal("Secret1!", MainRegistration.userQuametecPassword);

@@ -95,11 +95,7 @@ namespace Tests
             Ui.Get<TextBox>(step, "txtFirstName").Text = "Ann";
             Ui.Get<TextBox>(step, "txtLastName").Text = "Lee";
             Ui.Get<TextBox>(step, "txtPracPhone").Text = "2175550100";
-            bool opened = false;
-            using (Ui.When<MyIntSignUp>(next => { opened = true; next.Close(); }))
-                Ui.Click(step, "btnNotQUAMETECCustomerNext");
-
-            Assert.True(opened);
+            Assert.True(Ui.ClickOpens<MyIntSignUp>(step, "btnNotQUAMETECCustomerNext"));
             Assert.Equal("Veterinary", MainNotQuametecCustomer.practiceSpeciality);
             Assert.Equal("Ann", MainNotQuametecCustomer.userFirstName);
             Assert.Equal("Lee", MainNotQuametecCustomer.userLastName);
@@ -110,10 +106,7 @@ namespace Tests
         public void BackOpensStepOne()
         {
             MainNotQuametecCustomer step = Open();
-            bool opened = false;
-            using (Ui.When<MainRegistration>(back => { opened = true; back.Close(); }))
-                Ui.Click(step, "button2");
-            Assert.True(opened);
+            Assert.True(Ui.ClickOpens<MainRegistration>(step, "button2"));
         }
     }
 
@@ -152,10 +145,7 @@ namespace Tests
         {
             MyIntSignUp step = new MyIntSignUp();
             step.Show();
-            bool opened = false;
-            using (Ui.When<MainRegistration>(back => { opened = true; back.Close(); }))
-                Ui.Click(step, "button1");
-            Assert.True(opened);
+            Assert.True(Ui.ClickOpens<MainRegistration>(step, "button1"));
         }
     }
 

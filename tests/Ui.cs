@@ -31,6 +31,17 @@ namespace Tests
         }
 
         /// <summary>
+        /// Clicks the button and tells whether a new form of type T opened from it; that form is closed.
+        /// </summary>
+        public static bool ClickOpens<T>(Form form, string button) where T : Form
+        {
+            bool opened = false;
+            using (When<T>(next => { opened = true; next.Close(); }))
+                Click(form, button);
+            return opened;
+        }
+
+        /// <summary>
         /// Once a new form of type T is shown, hands it to act. Past the deadline every open form is
         /// closed instead, so that a step that never comes fails the test rather than hanging it.
         /// Dispose the result once the action that should open the form has returned.
