@@ -21,11 +21,19 @@ namespace Tests
         public readonly string RecordPath = Path.GetTempFileName();
         private readonly Process store;
 
-        public StoreFixture()
+        public StoreFixture() : this(false)
+        {
+        }
+
+        /// <summary>
+        /// When the store is gone, a plain web server stands on its port, and it has no such page.
+        /// </summary>
+        protected StoreFixture(bool gone)
         {
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "store", "store.py");
             Uri url = new Uri(ConfigurationManager.AppSettings["StoreUrl"]);
-            store = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --port " + url.Port + " --record \"" + RecordPath + "\"")
+            string arguments = gone ? "-u -m http.server --bind 127.0.0.1 " + url.Port : "\"" + script + "\" --port " + url.Port + " --record \"" + RecordPath + "\"";
+            store = Process.Start(new ProcessStartInfo("python3", arguments)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -49,6 +57,13 @@ namespace Tests
         }
     }
 
+    public class GoneStoreFixture : StoreFixture
+    {
+        public GoneStoreFixture() : base(true)
+        {
+        }
+    }
+
     public class StoreTests : FormTests, IClassFixture<StoreFixture>
     {
         private readonly StoreFixture store;
@@ -62,7 +77,7 @@ namespace Tests
         /// Agrees to the EULA on Step 2(b) and submits; then, once the automation is done, hands
         /// the next step that opens to next.
         /// </summary>
-        private static void Submit<T>(MyIntSignUp signUp, Action<T> next) where T : Form
+        internal static void Submit<T>(MyIntSignUp signUp, Action<T> next) where T : Form
         {
             Ui.Get<RadioButton>(signUp, "rdoEULA").Checked = true;
             Ui.When(next, 180);
@@ -70,7 +85,7 @@ namespace Tests
                 Ui.Click(signUp, "btnAgreeQuametecEULA");
         }
 
-        private static MainRegistration Customer(string userName, string password)
+        internal static MainRegistration Customer(string userName, string password)
         {
             MainRegistration step = StepOneTests.Open();
             Ui.Get<RadioButton>(step, "rdoYesQuametecCustomer").Checked = true;
@@ -152,23 +167,39 @@ namespace Tests
             Assert.True(backToStepOne);
             Assert.Equal(false, store.Records().Last()["accepted"]);
         }
+    }
 
+    public class GoneStoreTests : FormTests, IClassFixture<GoneStoreFixture>
+    {
         [Fact]
-        public void ASignUpThatFailsGoesBackToStepTwoA()
+        public void AStorePageThatIsGoneShowsTheErrorAndGoesBack()
         {
-            // Step 1 never published a postal code, so the sign-up stops before it submits.
-            MainRegistration.rdoQuametecCustomer = false;
-            MainRegistration.pracPostalCode = null;
-            MyIntSignUp signUp = new MyIntSignUp();
-            signUp.Show();
-            bool backToStepTwoA = false;
-            Submit<MainNotQuametecCustomer>(signUp, step => { backToStepTwoA = true; step.Close(); });
-            for (int i = 0; i < 1800 && !backToStepTwoA; i++)
+            // The wait for the page's Buy button times out.
+            string message = null;
+            bool backToStepOne = false;
+            using (Ui.When<MyIntSignUp>(signUp =>
             {
-                Application.DoEvents();
-                Thread.Sleep(100);
-            }
+                StoreTests.Submit<MainRegistration>(signUp, step => { backToStepOne = true; step.Close(); });
+                Ui.WhenMessage(text => message = text, 180);
+            }))
+                Ui.Click(StoreTests.Customer("vet@paws.test", "Paws1!"), "btnMainRegistrationNext");
+            Assert.True(backToStepOne);
+            Assert.StartsWith("Timed out", message);
+
+            message = null;
+            MainRegistration.rdoQuametecCustomer = false;
+            MyIntSignUp signUpNewPractice = new MyIntSignUp();
+            signUpNewPractice.Show();
+            bool backToStepTwoA = false;
+            StoreTests.Submit<MainNotQuametecCustomer>(signUpNewPractice, step => { backToStepTwoA = true; step.Close(); });
+            using (Ui.WhenMessage(text => message = text, 180))
+                for (int i = 0; i < 1800 && !backToStepTwoA; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             Assert.True(backToStepTwoA);
+            Assert.StartsWith("Timed out", message);
         }
     }
 }

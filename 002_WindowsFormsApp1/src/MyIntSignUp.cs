@@ -76,7 +76,7 @@ namespace WindowsFormsApp1
 
         private void AutomateRegistration()
         {
-            var wait = TimeSpan.FromMilliseconds(30 * 1000 * 60 * 27);
+            var wait = TimeSpan.FromSeconds(30);
 
             if (MainRegistration.rdoQuametecCustomer == true)
             {
@@ -119,9 +119,15 @@ namespace WindowsFormsApp1
                     actions.MoveToElement(Canvas, 10, 10).ClickAndHold().MoveByOffset(ce.Width / 3, ce.Height / 3).Release().Perform();
                     driver.FindElement(By.Id("btnLoginNext")).Click();
                     Thread.Sleep(1000);
-                    // A good login shows no error, so this short wait times out and the catch below
-                    // leaves errorHere unset.
-                    new WebDriverWait(driver, TimeSpan.FromSeconds(5)).Until(ExpectedConditions.ElementToBeClickable(By.Id("lblLoginError")));
+                    try
+                    {
+                        new WebDriverWait(driver, TimeSpan.FromSeconds(5)).Until(ExpectedConditions.ElementToBeClickable(By.Id("lblLoginError")));
+                    }
+                    catch (WebDriverTimeoutException)
+                    {
+                        // A good login shows no error, so this short wait times out.
+                        return;
+                    }
                     MessageBox.Show("Incorrect Username or Password. Retry again! ");
                     string currentUrl = driver.Url;
 
@@ -129,6 +135,8 @@ namespace WindowsFormsApp1
                 }
                 catch (Exception e1)
                 {
+                    MessageBox.Show(e1.Message);
+                    errorHere = true;
                 }
             }
             else
@@ -181,6 +189,7 @@ namespace WindowsFormsApp1
             }
                 catch (Exception e2)
                 {
+                    MessageBox.Show(e2.Message);
                     errorHereSignUp = true;
                 }
             }
