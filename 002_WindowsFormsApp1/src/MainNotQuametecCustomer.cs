@@ -181,8 +181,8 @@ namespace WindowsFormsApp1
         //To check that txtPracPhone holds 10 characters
         private void txtPracPhone_Validating(object sender, CancelEventArgs e)
         {
-            // Limits typing to 10 characters. Together with the < 10 test below, only exactly 10
-            // characters clear the error.
+            // Limits typing to 10 characters. MaxLength does not cut what is already typed, so the
+            // != 10 test below still lets only exactly 10 characters clear the error.
             txtPracPhone.MaxLength = 10;
             if (txtPracPhone.Text == "")
             {
@@ -191,7 +191,7 @@ namespace WindowsFormsApp1
                 // blocks progress.
                 btnNotQUAMETECCustomerNext.Enabled = false;
             }
-            else if (txtPracPhone.TextLength < 10)
+            else if (txtPracPhone.TextLength != 10)
             {
                 errorProvider1.SetError(txtPracPhone, "Invalid Phone Number!");
                 btnNotQUAMETECCustomerNext.Enabled = false;
@@ -212,9 +212,8 @@ namespace WindowsFormsApp1
         //Option to type only numbers
         private void txtPracPhone_keyPress(object sender, KeyPressEventArgs e)
         {
-            // Control keys such as Backspace and digits pass. '.' is also let through.
-            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)
-                && (e.KeyChar != '.'))
+            // Control keys such as Backspace and digits pass.
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
             {
                 // Handled = true drops the key, so it never reaches the text.
                 e.Handled = true;
@@ -441,6 +440,14 @@ namespace WindowsFormsApp1
             else if (txtLastName.Text == "")
             {
                 errorProvider1.SetError(txtLastName, "Last Name required!");
+            }
+            else if (txtUserName.Text == "")
+            {
+                errorProvider1.SetError(txtUserName, "User Name required!");
+            }
+            else if (txtPassword.Text == "")
+            {
+                errorProvider1.SetError(txtPassword, "Password required!");
             }
             else if (cmbChooseSpeciality.Text == "")
             {
