@@ -85,7 +85,25 @@ namespace Tests
                 Ui.Click(signUp, "btnAgreeQuametecEULA");
         }
 
-        internal static MainRegistration Customer(string userName, string password)
+        /// <summary>
+        /// Submits Step 2(b) as a customer whose browser step fails, checks that Step 1 comes back,
+        /// and returns the message shown before it.
+        /// </summary>
+        internal static string MessageBeforeStepOne(string userName, string password)
+        {
+            string message = null;
+            bool backToStepOne = false;
+            using (Ui.When<MyIntSignUp>(signUp =>
+            {
+                Submit<MainRegistration>(signUp, step => { backToStepOne = true; step.Close(); });
+                Ui.WhenMessage(text => message = text, 180);
+            }))
+                Ui.Click(Customer(userName, password), "btnMainRegistrationNext");
+            Assert.True(backToStepOne);
+            return message;
+        }
+
+        private static MainRegistration Customer(string userName, string password)
         {
             MainRegistration step = StepOneTests.Open();
             Ui.Get<RadioButton>(step, "rdoYesQuametecCustomer").Checked = true;
@@ -155,16 +173,7 @@ namespace Tests
             Assert.Equal("vet@paws.test", login["txtLoginUserName"]);
             Assert.Equal(true, login["accepted"]);
 
-            string message = null;
-            bool backToStepOne = false;
-            using (Ui.When<MyIntSignUp>(signUp =>
-            {
-                Submit<MainRegistration>(signUp, step => { backToStepOne = true; step.Close(); });
-                Ui.WhenMessage(text => message = text, 180);
-            }))
-                Ui.Click(Customer("vet@paws.test", "wrong"), "btnMainRegistrationNext");
-            Assert.StartsWith("Incorrect Username or Password", message);
-            Assert.True(backToStepOne);
+            Assert.StartsWith("Incorrect Username or Password", MessageBeforeStepOne("vet@paws.test", "wrong"));
             Assert.Equal(false, store.Records().Last()["accepted"]);
         }
     }
@@ -175,18 +184,9 @@ namespace Tests
         public void AStorePageThatIsGoneShowsTheErrorAndGoesBack()
         {
             // The wait for the page's Buy button times out.
-            string message = null;
-            bool backToStepOne = false;
-            using (Ui.When<MyIntSignUp>(signUp =>
-            {
-                StoreTests.Submit<MainRegistration>(signUp, step => { backToStepOne = true; step.Close(); });
-                Ui.WhenMessage(text => message = text, 180);
-            }))
-                Ui.Click(StoreTests.Customer("vet@paws.test", "Paws1!"), "btnMainRegistrationNext");
-            Assert.True(backToStepOne);
-            Assert.StartsWith("Timed out", message);
+            Assert.StartsWith("Timed out", StoreTests.MessageBeforeStepOne("vet@paws.test", "Paws1!"));
 
-            message = null;
+            string message = null;
             MainRegistration.rdoQuametecCustomer = false;
             MyIntSignUp signUpNewPractice = new MyIntSignUp();
             signUpNewPractice.Show();
