@@ -231,7 +231,7 @@ namespace WindowsFormsApp1
             {
                 cmbChooseSpeciality.BackColor = Color.White;
                 // Kept in the static field so later steps can read the chosen speciality.
-                practiceSpeciality = cmbChooseSpeciality.Text.ToString();
+                practiceSpeciality = cmbChooseSpeciality.Text;
                 btnNotQUAMETECCustomerNext.Enabled = true;
             }
         }
@@ -394,9 +394,9 @@ namespace WindowsFormsApp1
 
                 // Hiding first leaves only the next step visible. ShowDialog blocks until that
                 // step closes, and then this form closes too.
-                MyIntSignUp MyIntSignUp = new MyIntSignUp();
+                MyIntSignUp myIntSignUp = new MyIntSignUp();
                 this.Hide();
-                MyIntSignUp.ShowDialog();
+                myIntSignUp.ShowDialog();
                 this.Close();
             }
             else if (txtPracName.Text == "")

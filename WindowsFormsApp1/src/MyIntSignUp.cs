@@ -52,7 +52,7 @@ namespace WindowsFormsApp1
 
         private void btnAgreeQuametecEULA_Click(object sender, EventArgs e)
         {
-            DialogResult dialogResult = MessageBox.Show("This will open a browser and register you with Quametec. Please DO NOT close the browser. ");
+            MessageBox.Show("This will open a browser and register you with Quametec. Please DO NOT close the browser. ");
            
             AutomateBrowser();
         }
@@ -111,12 +111,12 @@ namespace WindowsFormsApp1
                     jse.ExecuteScript("arguments[0].scrollBy(0,11000); ", checkbox);
 
                     new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("btnTOSagree"))).Click();
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("txtLoginUserName"))).SendKeys(MainRegistration.userQuametecUserName.ToString());
-                    driver.FindElement(By.Id("txtLoginPassword")).SendKeys(MainRegistration.userQuametecPassword.ToString());
-                    IWebElement Canvas = driver.FindElement(By.ClassName("jSignature"));
-                    Size ce = Canvas.Size;
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("txtLoginUserName"))).SendKeys(MainRegistration.userQuametecUserName);
+                    driver.FindElement(By.Id("txtLoginPassword")).SendKeys(MainRegistration.userQuametecPassword);
+                    IWebElement canvas = driver.FindElement(By.ClassName("jSignature"));
+                    Size canvasSize = canvas.Size;
                     Actions actions = new Actions(driver);
-                    actions.MoveToElement(Canvas, 10, 10).ClickAndHold().MoveByOffset(ce.Width / 3, ce.Height / 3).Release().Perform();
+                    actions.MoveToElement(canvas, 10, 10).ClickAndHold().MoveByOffset(canvasSize.Width / 3, canvasSize.Height / 3).Release().Perform();
                     driver.FindElement(By.Id("btnLoginNext")).Click();
                     Thread.Sleep(1000);
                     try
@@ -129,8 +129,6 @@ namespace WindowsFormsApp1
                         return;
                     }
                     MessageBox.Show("Incorrect Username or Password. Retry again! ");
-                    string currentUrl = driver.Url;
-
                     errorHere = true;
                 }
                 catch (Exception e1)
@@ -157,33 +155,33 @@ namespace WindowsFormsApp1
                     driver.FindElement(By.Id("btnOrderNext")).Click();
                     /////PAGE 3
 
-                    IWebElement radioButtonLogIn = driver.FindElement(By.XPath("//*[@id = 'rdoSignUp']"));
-                    jse.ExecuteScript("arguments[0].click();", radioButtonLogIn);
+                    IWebElement radioButtonSignUp = driver.FindElement(By.XPath("//*[@id = 'rdoSignUp']"));
+                    jse.ExecuteScript("arguments[0].click();", radioButtonSignUp);
 
                     IWebElement checkbox = driver.FindElement(By.Id("termsofservice"));
                     new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("termsofservice")));
                     jse.ExecuteScript("arguments[0].scrollBy(0,11000); ", checkbox);
 
                     new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("btnTOSagree"))).Click();
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("txtPracticeZip"))).SendKeys(MainRegistration.pracPostalCode.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticePhone"))).SendKeys(MainNotQuametecCustomer.pracOfficePhone.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeName"))).SendKeys(MainRegistration.pracOfficeName.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeAddress"))).SendKeys(MainRegistration.pracAddress.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeCity"))).SendKeys(MainRegistration.pracCity.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeState"))).SendKeys(MainRegistration.pracState.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtContactName"))).SendKeys(MainRegistration.pracContactName.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtSignUpEmailId"))).SendKeys(MainRegistration.pracOfficeEmail.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtFirstName"))).SendKeys(MainNotQuametecCustomer.userFirstName.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtLastName"))).SendKeys(MainNotQuametecCustomer.userLastName.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtUserName"))).SendKeys(MainRegistration.pracOfficeEmail.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPassword"))).SendKeys(MainRegistration.userMainPassword.ToString());
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtConfirmPassword"))).SendKeys(MainRegistration.userMainPasswordConfirmation.ToString());
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("txtPracticeZip"))).SendKeys(MainRegistration.pracPostalCode);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticePhone"))).SendKeys(MainNotQuametecCustomer.pracOfficePhone);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeName"))).SendKeys(MainRegistration.pracOfficeName);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeAddress"))).SendKeys(MainRegistration.pracAddress);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeCity"))).SendKeys(MainRegistration.pracCity);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPracticeState"))).SendKeys(MainRegistration.pracState);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtContactName"))).SendKeys(MainRegistration.pracContactName);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtSignUpEmailId"))).SendKeys(MainRegistration.pracOfficeEmail);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtFirstName"))).SendKeys(MainNotQuametecCustomer.userFirstName);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtLastName"))).SendKeys(MainNotQuametecCustomer.userLastName);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtUserName"))).SendKeys(MainRegistration.pracOfficeEmail);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtPassword"))).SendKeys(MainRegistration.userMainPassword);
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("txtConfirmPassword"))).SendKeys(MainRegistration.userMainPasswordConfirmation);
 
-                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("ddlProfession"))).SendKeys(MainNotQuametecCustomer.practiceSpeciality.ToString());
-                    IWebElement Canvas = driver.FindElement(By.ClassName("jSignature"));
-                    Size Ce = Canvas.Size;
+                    new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementToBeClickable(By.Id("ddlProfession"))).SendKeys(MainNotQuametecCustomer.practiceSpeciality);
+                    IWebElement canvas = driver.FindElement(By.ClassName("jSignature"));
+                    Size canvasSize = canvas.Size;
                     Actions actions = new Actions(driver);
-                    actions.MoveToElement(Canvas, 10, 10).ClickAndHold().MoveByOffset(Ce.Width / 3, Ce.Height / 3).Release().Perform();
+                    actions.MoveToElement(canvas, 10, 10).ClickAndHold().MoveByOffset(canvasSize.Width / 3, canvasSize.Height / 3).Release().Perform();
                     new WebDriverWait(driver, wait).Until(ExpectedConditions.ElementIsVisible(By.Id("btnSignUpNext"))).Click();
                     Thread.Sleep(1000);
             }
